@@ -15,6 +15,11 @@ namespace RK512CommServer.Common.Service
         /// </summary>
         public const string GlobalServiceName = "RK512TcpIpRouting";
 
+        /// <summary>
+        /// The net.tcp endpoint of the service on this host.
+        /// </summary>
+        public const string ServiceAddress = "net.tcp://localhost:8512/RK512TcpIpRouting";
+
         #endregion
 
         #region Fields
