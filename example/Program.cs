@@ -1,5 +1,6 @@
 using System;
 using com.fenrotia.licgen.parser;
+using Sick.FlexiSoft.RK512CommServer.Resources;
 
 namespace Example
 {
@@ -12,12 +13,26 @@ namespace Example
         {
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "resources":
+                    return Resources();
                 case "licence":
                     return Licence(args.Length > 1 ? args[1] : "");
                 default:
-                    Console.Error.WriteLine("usage: Example.exe licence CODE");
+                    Console.Error.WriteLine("usage: Example.exe resources | licence CODE");
                     return 2;
             }
+        }
+
+        /// <summary>
+        /// Prints a few of the server's texts from its resource package.
+        /// </summary>
+        private static int Resources()
+        {
+            Console.WriteLine(ResourceHelper.cl0ChooseConnectionType);
+            Console.WriteLine(ResourceHelper.GetLocalizable(ResourceHelper.ResourceIds.cl0NoDeviceFound));
+            Console.WriteLine(ResourceHelper.GetString(ResourceHelper.ResourceIds.cl3ScanRequestAt_0_1_TryingDeviceType_2),
+                              "COM3", 7, "S300");
+            return 0;
         }
 
         /// <summary>

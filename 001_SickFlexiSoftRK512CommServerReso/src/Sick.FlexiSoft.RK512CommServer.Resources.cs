@@ -16,11 +16,11 @@ namespace Sick.FlexiSoft.RK512CommServer.Resources {
     
         /// <summary>
         /// Resources are looked up in a "Resources" subfolder next to the file this assembly was
-        /// loaded from, not next to the host executable. The separator is a hard-coded backslash,
-        /// so the path is built in Windows form.
+        /// loaded from, not next to the host executable. The path is joined with the platform's
+        /// own separator.
         /// </summary>
         private static readonly string _resourcesPath =
-                System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Resources";
+                System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "Resources");
 
         /// <summary>
         /// The base name is combined with _resourcesPath to locate the package files. Changing it
