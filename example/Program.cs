@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using com.fenrotia.licgen.parser;
 using Sick.CommDtm.RK512CommServer.Interfaces.DeviceScan;
+using Sick.FlexiSoft.RK512CommServer.Resources;
 using Sick.RK512CommServer.ScannerDeviceHandler;
 using Sick.RK512CommServer.ScannerDeviceHandler.RI;
-using Sick.FlexiSoft.RK512CommServer.Resources;
 
 namespace Example
 {
