@@ -101,7 +101,7 @@ namespace RK512CommServer.Common.Service
         {
             IPAddress ipAddress;
             address = 0;
-            if (text == null || !IPAddress.TryParse(text, out ipAddress) ||
+            if (!IPAddress.TryParse(text, out ipAddress) ||
                 ipAddress.AddressFamily != AddressFamily.InterNetwork)
             {
                 return false;
