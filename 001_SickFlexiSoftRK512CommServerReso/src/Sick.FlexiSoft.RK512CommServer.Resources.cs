@@ -54,12 +54,14 @@ namespace Sick.FlexiSoft.RK512CommServer.Resources {
         public static  void AssertValidResourceId(string resourceId)
         {
             // This is a linear scan over the full id list, so its cost grows with the number of
-            // resources. It returns as soon as it finds the first string that is equal by value.
+            // resources. It returns as soon as it finds the first string that is equal by value;
+            // an id that is not in the list fails the debug assertion.
             foreach (var availableResourceId in ResourceHelper.ResourceIds.AvailableResourceIds) {
                 if (resourceId == availableResourceId) {
                     return;
                 }
             }
+            global::System.Diagnostics.Debug.Fail("Unknown resource id: " + resourceId);
         }
 
         /// <summary>
