@@ -8,7 +8,7 @@ namespace Infragistics.Win.UltraWinGauge
     internal class AssemblyRef
     {
         // This constant describes the prefix that is used by every Infragistics assembly.
-        internal const string AssemblyPrefix = "Fensarix";
+        internal const string AssemblyPrefix = "Infragistics";
 
         // This constant describes the version number generated digitally signed strong named assemblies. 
         // ** CHANGING THIS STRING MAY CAUSE THE UI CONTROLS TO BECOME UNUSABLE FROM THE DESIGNER UNTIL THE CONTROL ASSEMBLIES ARE SIGNED WITH ONE CONSISTENT KEY. **
@@ -18,10 +18,10 @@ namespace Infragistics.Win.UltraWinGauge
 		// This constant describes the product name that is used within the assembly description. 
 		// ** CHANGING THIS STRING MAY CAUSE THE UI CONTROLS TO BECOME UNUSABLE FROM THE DESIGNER UNTIL THE CONTROL ASSEMBLIES ARE SIGNED WITH ONE CONSISTENT KEY. **
 		// ** DO NOT CHANGE THIS STRING WITHOUT CONSULTATION FROM THE CORE TEAM. ** 
-		internal const string AssemblyProductString = "Fensarix.Win.UltraWinGauge.v19.1";
+		internal const string AssemblyProductString = "Infragistics.Win.UltraWinGauge.v19.1";
 
 		// PublicKeyToken is provided in each dll reference since they are strong-named and we need to reference particular version.
-		public const string GaugeDesignDll = "Fensarix.Win.UltraGauge.v19.1.Design, " + AssemblyVersionString;
+		public const string GaugeDesignDll = "Infragistics.Win.UltraGauge.v19.1.Design, " + AssemblyVersionString;
 
         /// <summary>
         /// Resource base name for the string table; it must match the embedded resource's full name

@@ -17,23 +17,23 @@ internal class AssemblyRef{
 	public const string BaseResourceName= "Infragistics.Win.UltraWinGanttView.strings";
 
 	// Prefix for our assemblies.
-	internal const string AssemblyPrefix = "Fensarix";
+	internal const string AssemblyPrefix = "Infragistics";
 
 	// Design time assemblies.
-	public const string Design					= "Fensarix.Win.v19.1.Design, Version=19.1.20191.238, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
+	public const string Design					= "Infragistics.Win.v19.1.Design, Version=19.1.20191.238, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb";
 	/// <summary>
 	/// Holds the same string as AssemblyName below, so a rename must update both or binding will
 	/// refer to a different assembly.
 	/// </summary>
-	internal const string BinderAssemblyName		= "Fensarix.Win.UltraWinGanttView.v19.1";
+	internal const string BinderAssemblyName		= "Infragistics.Win.UltraWinGanttView.v19.1";
 
     /// <summary>
     /// Unlike the design-time reference above, this carries no version, culture or public key
     /// token.
     /// </summary>
-    internal const string AssemblyName = "Fensarix.Win.UltraWinGanttView.v19.1";
+    internal const string AssemblyName = "Infragistics.Win.UltraWinGanttView.v19.1";
 
-    internal const string AssemblyProduct = "Fensarix.Win.UltraWinGanttView";
+    internal const string AssemblyProduct = "Infragistics.Win.UltraWinGanttView";
     internal const string AssemblyDescriptionBase = "Infragistics UltraGanttView Control class library";
     // Set the configuration so we can differentiate the debug and release builds.
     internal const string Configuration = "Release";
